@@ -6,26 +6,26 @@ public class Reklamm : MonoBehaviour
     public string bannerCaPub;
     public string fullCaPub;
     InterstitialAd reklamObjesi;
+    BannerView banner;
 
     private void Start()
     {
         //Banner sistemi
 
-        BannerView banner = new BannerView(bannerCaPub, AdSize.SmartBanner, AdPosition.Bottom);
+        banner = new BannerView(bannerCaPub, AdSize.SmartBanner, AdPosition.Bottom);
         AdRequest reklamIstegi = new AdRequest.Builder().Build();
         banner.LoadAd(reklamIstegi);
     }
 
     public void ShowFull()
     {
-        // Each call replaces the ad; waiting coroutines read this field.
         reklamObjesi = new InterstitialAd(fullCaPub);
         var reklamCereceve = new AdRequest.Builder().Build();
         reklamObjesi.LoadAd(reklamCereceve);
-        StartCoroutine(ReklamiGoster());
+        StartCoroutine(ReklamiGoster(reklamObjesi));
     }
 
-    IEnumerator ReklamiGoster()
+    IEnumerator ReklamiGoster(InterstitialAd reklamObjesi)
     {
         // Checks once per frame; if loading never succeeds, this never exits.
         while (!reklamObjesi.IsLoaded())
@@ -34,6 +34,11 @@ public class Reklamm : MonoBehaviour
         }
 
         reklamObjesi.Show();
+    }
+
+    void OnDestroy()
+    {
+        banner?.Destroy();
     }
 
 }

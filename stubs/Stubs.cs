@@ -51,6 +51,7 @@ namespace GoogleMobileAds.Api {
 	}
 	public class BannerView(string adUnitId, AdSize size, AdPosition position) {
 		public void LoadAd(AdRequest request) => Console.WriteLine($"AdMob {size} banner {adUnitId} at {position}");
+		public void Destroy() { }
 	}
 	public class InterstitialAd(string adUnitId) {
 		bool loaded;
